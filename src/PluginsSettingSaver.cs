@@ -1,3 +1,6 @@
+using System.IO;
+using System.Xml.Serialization;
+
 namespace PluginContracts
 {
     /// <summary>
@@ -17,11 +20,21 @@ namespace PluginContracts
         }
 
         /// <summary>
-        /// Always returns null; callers must handle a null result.
+        /// Reads back the Mifare settings saved for the project file at path, or returns null where
+        /// none were saved.
         /// </summary>
         public static IMifarePlugSettings LoadSettingsMifare(string path)
         {
-            return null;
+            string fileName = MifarePlugSettings.SettingsFileName(path);
+            if (!File.Exists(fileName))
+            {
+                return null;
+            }
+
+            using (var stream = File.OpenRead(fileName))
+            {
+                return (IMifarePlugSettings)new XmlSerializer(typeof(MifarePlugSettings)).Deserialize(stream);
+            }
         }
     }
 }

@@ -26,8 +26,8 @@ namespace PluginContracts
 
         /// <summary>
         /// Writes each mapped block using the value of its FieldName column in the row;
-        /// readerNameTnp optionally names the reader to use.
+        /// readerName optionally names the reader to use.
         /// </summary>
-        void Encode(List<BlockData> blocks, DataRow dr, string readerNameTnp = null);
+        void Encode(List<BlockData> blocks, DataRow dr, string readerName = null);
     }
 }
